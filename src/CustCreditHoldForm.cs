@@ -597,6 +597,7 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
         [STAThread]
         public static void Main()
         {
+            Application.Run(new CustCreditHoldForm(new Transaction(null)));
         }
 
 		protected override void OnClickNew()

@@ -4,7 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 
-using Ice.Core;
 using Ice.Lib.Framework;
 using Ice.Lib.ExtendedProps;
 using System.Drawing.Drawing2D;

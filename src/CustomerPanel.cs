@@ -11,9 +11,8 @@ namespace Erp.UI.Proc.CustCreditHoldProcess {
    using Infragistics.Win.UltraWinGrid;
 
    using Ice.Lib.Framework;
-   using Ice.Lib.Customization;
    
-   using Ice.UI.FormFunction;
+   using Ice.UI.FormFunctions;
    /// <summary>
    /// Auto Generated Class (Do not modify)
    /// </summary>

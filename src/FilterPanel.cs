@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Ice.Core;
 using Ice.Lib.Framework;
 using Ice.Lib.ExtendedProps;
 

@@ -9,7 +9,6 @@ using Ice.Lib.Framework;
 using Ice.Lib.Report;
 using Ice.Lib.Searches;
 using Ice.UI.FormFunctions;
-using Ice.BL;
 using Erp.BO;
 using Infragistics.Win;
 
