@@ -112,6 +112,7 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
 			this.grdCustGroup.Size = new System.Drawing.Size(528, 256);
 			this.grdCustGroup.TabIndex = 1;
 			resources.ApplyResources(this.grdCustGroup, "grdCustGroup");
+			this.grdCustGroup.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.epiUltraGrid1_InitializeLayout);
 
 			this.Controls.Add(this.grdCustGroup);
 			this.Controls.Add(this.btnCustGroupList);

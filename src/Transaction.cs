@@ -194,6 +194,7 @@ namespace Erp.UI.Proc.CustCreditHoldProcess{
 	
 		protected override bool adapterSaveDefaults()
 		{
+		 preSubmit();
 		 return adapter.SaveDefaults();
 		}
 		protected override bool adapterRemoveDefaults(string paramSetID)
@@ -202,9 +203,9 @@ namespace Erp.UI.Proc.CustCreditHoldProcess{
 		}
 
 		/// <summary>
-		/// Copies the three filter tables into the parameter row's list fields. Run, agent submit
-		/// and task save all call this first, or the process would see whatever lists were last
-		/// loaded rather than the grids' current contents.
+		/// Copies the three filter tables into the parameter row's list fields. Run, agent submit,
+		/// task save and saving defaults all call this first, or the process would see whatever
+		/// lists were last loaded rather than the grids' current contents.
 		/// </summary>
 		private void preSubmit() 
 		{

@@ -131,16 +131,18 @@ namespace Ice.Lib.Searches
         {
             using (Form dialog = new Form { Text = "Search: " + table.TableName, StartPosition = FormStartPosition.CenterParent, Width = 500 })
             {
-                DataGridView grid = new DataGridView { Dock = DockStyle.Fill, DataSource = table, ReadOnly = true, MultiSelect = multiSelect, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+                ListView list = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = multiSelect };
+                foreach (DataColumn column in table.Columns) list.Columns.Add(column.Caption, 100);
+                foreach (DataRow row in table.Rows) list.Items.Add(new ListViewItem(row.ItemArray.Select(v => v.ToString()).ToArray()) { Tag = row });
                 FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32, FlowDirection = FlowDirection.RightToLeft };
                 Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
                 Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
                 buttons.Controls.AddRange(new Control[] { cancel, ok });
-                dialog.Controls.AddRange(new Control[] { grid, buttons });
+                dialog.Controls.AddRange(new Control[] { list, buttons });
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
                 if (dialog.ShowDialog() != DialogResult.OK) return new DataRow[0];
-                return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToArray();
+                return list.SelectedItems.Cast<ListViewItem>().Select(i => (DataRow)i.Tag).ToArray();
             }
         }
     }

@@ -103,6 +103,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly GridView Grid = new GridView();
         private readonly Button addButton = new Button { Dock = DockStyle.Bottom };
         private object dataSource;
+        private bool initializing;
 
         public UltraGrid()
         {
@@ -127,11 +128,12 @@ namespace Infragistics.Win.UltraWinGrid
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Bind(); }
+            set { dataSource = value; if (!initializing) Bind(); }
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        // The designer sets DataSource before it adds its bands, so binding waits for EndInit.
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; Bind(); }
 
         private void Bind()
         {
@@ -147,9 +149,11 @@ namespace Infragistics.Win.UltraWinGrid
 
             Grid.DataSource = null;
             Grid.Columns.Clear();
-            foreach (UltraGridColumn c in band.Columns.Where(c => table.Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition))
-                Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = c.Key, DataPropertyName = c.Key, HeaderText = table.Columns[c.Key].Caption, Visible = !c.Hidden, Width = c.Width > 0 ? c.Width : 100 });
+            List<UltraGridColumn> columns = band.Columns.Where(c => table.Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition).ToList();
+            foreach (UltraGridColumn c in columns)
+                Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = c.Key, DataPropertyName = c.Key, HeaderText = table.Columns[c.Key].Caption, Width = c.Width > 0 ? c.Width : 100 });
             Grid.DataSource = source;
+            columns.ForEach(c => Grid.Columns[c.Key].Visible = !c.Hidden);
             addButton.Text = band.AddButtonCaption ?? DisplayLayout.AddNewBox.Prompt ?? "Add";
         }
 
