@@ -211,6 +211,8 @@ namespace Ice.Lib.Framework
                 view.Row = Grid.CurrentCell.RowIndex;
                 trans.CurrentView = view;
             };
+            // Rows removed above the active row move it without a CurrentCellChanged.
+            view.dataView.ListChanged += (s, e) => { if (Grid.CurrentCell != null) view.Row = Grid.CurrentCell.RowIndex; };
         }
 
         internal override bool ProcessKey(Keys keyData)
