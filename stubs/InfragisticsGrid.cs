@@ -112,8 +112,10 @@ namespace Infragistics.Win.UltraWinGrid
             Grid.AutoGenerateColumns = false;
             Grid.AllowUserToAddRows = false;
             Grid.AllowUserToDeleteRows = false;
-            // A value the data refuses (a key the server does not know) leaves the old value.
-            Grid.DataError += (s, e) => { e.ThrowException = false; Grid.CancelEdit(); };
+            // A value the data refuses (a key the server does not know) leaves the old value. The edit
+            // is cancelled once the commit is over, and the grid takes back the focus Mono leaves on
+            // the discarded editor.
+            Grid.DataError += (s, e) => { e.ThrowException = false; Grid.BeginInvoke(new Action(() => { Grid.CancelEdit(); Grid.Focus(); })); };
             addButton.Click += (s, e) => OnBeforeRowInsert();
             Controls.Add(Grid);
             Controls.Add(addButton);
