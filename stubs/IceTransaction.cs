@@ -181,7 +181,6 @@ namespace Ice.Lib.Framework
         public EpiProcessTrans(object sender) : base(sender) { }
         public EpiDataView ReportParmsView { get; } = new EpiDataView();
         public DataTable Schedules { get; private set; }
-        public string ProcessID { get; private set; }
         public int TaskNum { get; private set; }
 
         protected void PreTransactionLoad(EpiTransaction trans) { Schedules = Server.Data.Tables["Schedules"].Copy(); }
@@ -197,7 +196,6 @@ namespace Ice.Lib.Framework
 
         public void GetParamTaskDef(string processID, int taskNum)
         {
-            ProcessID = processID;
             TaskNum = taskNum;
             adapterGetParamTaskDef();
             NotifyParams();
