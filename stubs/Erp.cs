@@ -148,9 +148,10 @@ namespace Erp.Adapters
 
         public void SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
+            int number = AgentTasks.Count + 1;
             DataRow task = Copy();
-            task["AgentTaskNum"] = AgentTasks.Count + 1;
-            AgentTasks.Add(AgentTasks.Count + 1, task);
+            task["AgentTaskNum"] = number;
+            AgentTasks.Add(number, task);
             Write(task);
         }
 
