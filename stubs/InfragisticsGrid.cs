@@ -91,6 +91,25 @@ namespace Infragistics.Win.UltraWinGrid
         {
             return (!IsCurrentCellInEditMode && Owner.ProcessKey(keyData)) || base.ProcessCmdKey(ref msg, keyData);
         }
+
+        // A key that ends a cell edit (Escape, Enter) leaves the keyboard on the editor Mono discards:
+        // the grid takes it back.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            bool editing = IsCurrentCellInEditMode;
+            bool done = base.ProcessDialogKey(keyData);
+            if (editing && !IsCurrentCellInEditMode) Focus();
+            return done;
+        }
+
+        // A click on a row selector makes that row the active row, as a click on one of its cells does.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
+                CurrentCell = Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            base.OnMouseDown(e);
+        }
     }
 
     /// <summary>

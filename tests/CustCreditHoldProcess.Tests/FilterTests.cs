@@ -78,21 +78,21 @@ namespace CustCreditHoldProcess.Tests
         }
 
         [Fact]
-        public void Delete_removes_filter_rows_and_an_emptied_grid_shows_all_selected()
+        public void Delete_removes_the_row_picked_by_its_selector_and_an_emptied_grid_shows_all_selected()
         {
             using (Screen s = new Screen())
             {
                 s.Search("Customer", "btnCustomerList", 0, 1, 2);
-                DataGridView grid = s.Grid("grdCustomer");
-                grid.CurrentCell = grid.Rows[1].Cells["CustID"];
+                s.Click("grdCustomer", 0, "CustID");
+                s.Click("grdCustomer", 2);
+                s.Press(Keys.Delete);
+                Assert.Equal(new[] { "ADDISON", "BAYSIDE" }, s.Column("customerList", "CustID"));
+                s.Click("grdCustomer", 0, "CustID");
+                s.Click("grdCustomer", 1);
                 s.Click("DeleteTool");
-                Assert.Equal(new[] { "ADDISON", "CORNER" }, s.Column("customerList", "CustID"));
-                for (int i = 0; i < 2; i++)
-                {
-                    grid.CurrentCell = grid.Rows[0].Cells["CustID"];
-                    grid.Rows[0].Selected = true;
-                    s.Press("grdCustomer", Keys.Delete);
-                }
+                Assert.Equal(new[] { "ADDISON" }, s.Column("customerList", "CustID"));
+                s.Click("grdCustomer", 0);
+                s.Press(Keys.Delete);
                 Assert.Empty(s.Column("customerList", "CustID"));
                 Assert.Equal("AllSelected", s.Find<TextBox>("txtCustomer").Text);
                 Assert.False(s.Tool("DeleteTool").Enabled);
@@ -100,14 +100,18 @@ namespace CustCreditHoldProcess.Tests
         }
 
         [Fact]
-        public void Escape_rolls_back_a_new_filter_row()
+        public void Escape_after_a_cancelled_cell_edit_rolls_back_a_new_filter_row()
         {
             using (Screen s = new Screen())
             {
                 s.ShowTab("Filter", "Customer Group");
                 s.Click("NewTool");
                 Assert.Equal(new[] { "" }, s.Column("custGroupList", "GroupCode"));
-                s.Press("grdCustGroup", Keys.Escape);
+                s.Click("grdCustGroup", 0, "GroupDesc");
+                s.Grid("grdCustGroup").BeginEdit(true);
+                s.Press(Keys.Escape);
+                Assert.Equal(new[] { "" }, s.Column("custGroupList", "GroupCode"));
+                s.Press(Keys.Escape);
                 Assert.Empty(s.Column("custGroupList", "GroupCode"));
             }
         }
@@ -117,14 +121,18 @@ namespace CustCreditHoldProcess.Tests
         {
             using (Screen s = new Screen())
             {
-                s.ShowTab("Filter", "Customer Group");
-                Clipboard.SetText("RET\r\nDST");
-                s.Press("grdCustGroup", Keys.Control | Keys.V);
-                Assert.Equal(new[] { "Retail", "Distributors" }, s.Column("custGroupList", "GroupDesc"));
-                s.Grid("grdCustGroup").Rows[0].Selected = true;
-                Clipboard.SetText("WHL");
-                s.Press("grdCustGroup", Keys.Control | Keys.V);
-                Assert.Equal(new[] { "RET", "DST" }, s.Column("custGroupList", "GroupCode"));
+                s.Search("Customer Group", "btnCustGroupList", 0);
+                s.Click("grdCustGroup", 0, "GroupDesc");
+                s.Grid("grdCustGroup").BeginEdit(true);
+                s.Press(Keys.Escape);
+                s.Click("grdCustGroup", 0, "GroupCode");
+                Clipboard.SetText("WHL\r\nDST");
+                s.Press(Keys.Control | Keys.V);
+                Assert.Equal(new[] { "Retail", "Wholesale", "Distributors" }, s.Column("custGroupList", "GroupDesc"));
+                s.Click("grdCustGroup", 0);
+                Clipboard.SetText("O'NEIL");
+                s.Press(Keys.Control | Keys.V);
+                Assert.Equal(new[] { "RET", "WHL", "DST" }, s.Column("custGroupList", "GroupCode"));
             }
         }
 

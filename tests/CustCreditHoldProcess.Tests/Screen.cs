@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,6 +19,8 @@ namespace CustCreditHoldProcess.Tests
     internal sealed class Screen : IDisposable
     {
         private static readonly MethodInfo processCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly MethodInfo processDialogKey = typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
         private readonly Timer watch = new Timer { Interval = 20 };
         private Action<Form> onDialog;
 
@@ -87,12 +90,24 @@ namespace CustCreditHoldProcess.Tests
             Application.DoEvents();
         }
 
-        /// <summary>A key pressed in a filter grid, handed to the grid as WinForms hands it a key press.</summary>
-        public void Press(string grid, Keys keys)
+        /// <summary>Clicks a cell of a filter grid, or without a column the row's selector, as the mouse does.</summary>
+        public void Click(string grid, int row, string column = null)
         {
             DataGridView view = Grid(grid);
-            Message message = Message.Create(view.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
-            processCmdKey.Invoke(view, new object[] { message, keys });
+            Rectangle cell = view.GetCellDisplayRectangle(column == null ? -1 : view.Columns[column].Index, row, false);
+            IntPtr at = (IntPtr)((cell.Y + 2) << 16 | (cell.X + 2));
+            wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x201, (IntPtr)1, at) });
+            wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x202, IntPtr.Zero, at) });
+            Application.DoEvents();
+        }
+
+        /// <summary>A key pressed, handed to the control that has the keyboard as WinForms hands it a key press.</summary>
+        public void Press(Keys keys)
+        {
+            Control focused = All(Form).SingleOrDefault(c => c.Focused);
+            if (focused == null) return;
+            Message message = Message.Create(focused.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
+            if (!(bool)processCmdKey.Invoke(focused, new object[] { message, keys })) processDialogKey.Invoke(focused, new object[] { keys });
             Application.DoEvents();
         }
 
