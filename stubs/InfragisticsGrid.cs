@@ -92,6 +92,13 @@ namespace Infragistics.Win.UltraWinGrid
             return (!IsCurrentCellInEditMode && Owner.ProcessKey(keyData)) || base.ProcessCmdKey(ref msg, keyData);
         }
 
+        // Mono opens the current cell on the release of a letter key, so the release of a Ctrl+V that
+        // ProcessCmdKey took opened it and a second paste went into the cell: edits start on a press only.
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            return m.Msg != 0x101 && base.ProcessKeyEventArgs(ref m); // WM_KEYUP
+        }
+
         // A key that ends a cell edit (Escape, Enter) leaves the keyboard on the editor Mono discards:
         // the grid takes it back.
         protected override bool ProcessDialogKey(Keys keyData)

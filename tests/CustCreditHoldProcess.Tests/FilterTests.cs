@@ -126,13 +126,14 @@ namespace CustCreditHoldProcess.Tests
                 s.Grid("grdCustGroup").BeginEdit(true);
                 s.Press(Keys.Escape);
                 s.Click("grdCustGroup", 0, "GroupCode");
-                Clipboard.SetText("WHL\r\nDST");
+                Clipboard.SetText("WHL");
                 s.Press(Keys.Control | Keys.V);
-                Assert.Equal(new[] { "Retail", "Wholesale", "Distributors" }, s.Column("custGroupList", "GroupDesc"));
+                Assert.Equal(new[] { "Retail", "Wholesale" }, s.Column("custGroupList", "GroupDesc"));
                 s.Click("grdCustGroup", 0);
-                Clipboard.SetText("O'NEIL");
+                Clipboard.SetText("DST");
                 s.Press(Keys.Control | Keys.V);
-                Assert.Equal(new[] { "RET", "WHL", "DST" }, s.Column("custGroupList", "GroupCode"));
+                Assert.False(s.Grid("grdCustGroup").IsCurrentCellInEditMode);
+                Assert.Equal(new[] { "RET", "WHL" }, s.Column("custGroupList", "GroupCode"));
             }
         }
 

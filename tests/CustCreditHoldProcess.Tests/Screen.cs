@@ -101,13 +101,16 @@ namespace CustCreditHoldProcess.Tests
             Application.DoEvents();
         }
 
-        /// <summary>A key pressed, handed to the control that has the keyboard as WinForms hands it a key press.</summary>
+        /// <summary>A key pressed and released, handed to the control that has the keyboard as WinForms hands it on.</summary>
         public void Press(Keys keys)
         {
-            Control focused = All(Form).SingleOrDefault(c => c.Focused);
+            Func<Control> keyboard = () => All(Form).SingleOrDefault(c => c.Focused);
+            Control focused = keyboard();
             if (focused == null) return;
             Message message = Message.Create(focused.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
             if (!(bool)processCmdKey.Invoke(focused, new object[] { message, keys })) processDialogKey.Invoke(focused, new object[] { keys });
+            Control released = keyboard();
+            if (released != null) wndProc.Invoke(released, new object[] { Message.Create(released.Handle, 0x101, message.WParam, IntPtr.Zero) });
             Application.DoEvents();
         }
 
