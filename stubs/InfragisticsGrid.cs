@@ -99,14 +99,12 @@ namespace Infragistics.Win.UltraWinGrid
             return m.Msg != 0x101 && base.ProcessKeyEventArgs(ref m); // WM_KEYUP
         }
 
-        // A key that ends a cell edit (Escape, Enter) leaves the keyboard on the editor Mono discards:
-        // the grid takes it back.
-        protected override bool ProcessDialogKey(Keys keyData)
+        // Mono leaves the keyboard on the editor it discards when an edit ends (Escape, Enter, a refused
+        // value): the grid takes it back.
+        protected override void OnControlRemoved(ControlEventArgs e)
         {
-            bool editing = IsCurrentCellInEditMode;
-            bool done = base.ProcessDialogKey(keyData);
-            if (editing && !IsCurrentCellInEditMode) Focus();
-            return done;
+            base.OnControlRemoved(e);
+            if (e.Control.ContainsFocus) Focus();
         }
 
         // A click on a row selector makes that row the active row, as a click on one of its cells does.
@@ -139,9 +137,8 @@ namespace Infragistics.Win.UltraWinGrid
             Grid.AllowUserToAddRows = false;
             Grid.AllowUserToDeleteRows = false;
             // A value the data refuses (a key the server does not know) leaves the old value. The edit
-            // is cancelled once the commit is over, and the grid takes back the focus Mono leaves on
-            // the discarded editor.
-            Grid.DataError += (s, e) => { e.ThrowException = false; Grid.BeginInvoke(new Action(() => { Grid.CancelEdit(); Grid.Focus(); })); };
+            // is cancelled once the commit is over.
+            Grid.DataError += (s, e) => { e.ThrowException = false; Grid.BeginInvoke(new Action(() => Grid.CancelEdit())); };
             addButton.Click += (s, e) => OnBeforeRowInsert();
             Controls.Add(Grid);
             Controls.Add(addButton);
