@@ -605,7 +605,7 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
 			try
 			{
 				// The sheet key picks which filter list gets the new row. Any other sheet adds
-				// nothing, and errors from the transaction are swallowed.
+				// nothing, and errors from the transaction are shown.
 				switch (FormFunctions.GetActiveSheetKey(this.mainPanel1))
 				{
 					case "customer":
@@ -619,8 +619,9 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
 						break;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				Ice.Lib.ExceptionBox.Show(ex);
 			}
 		}
 		
@@ -648,7 +649,14 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
 			// A grid with an empty EpiBinding cancels the insert and adds nothing.
 			if (binding.Length > 0)
 			{
-				this.trans.GetNewRecord(binding);
+				try
+				{
+					this.trans.GetNewRecord(binding);
+				}
+				catch (Exception ex)
+				{
+					Ice.Lib.ExceptionBox.Show(ex);
+				}
 			}
 		}
 		private void grid_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
@@ -693,8 +701,9 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
 			{
 				this.trans.Delete();
 			}
-			catch
+			catch (Exception ex)
 			{
+				Ice.Lib.ExceptionBox.Show(ex);
 			}
 		}
 

@@ -59,6 +59,9 @@ namespace CustCreditHoldProcess.Tests
                 s.Type(grid, key, "NOPE");
                 Assert.Equal(new[] { known, "" }, s.Column(view, key));
                 Assert.Empty(s.Messages);
+                addRow.PerformClick();
+                Assert.Equal(new[] { known, "" }, s.Column(view, key));
+                Assert.Single(s.Messages);
             }
         }
 
