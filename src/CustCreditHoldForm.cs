@@ -827,8 +827,10 @@ namespace Erp.UI.Proc.CustCreditHoldProcess
 					break;
 				case "ProcessTool":
 					{
-						this.trans.PushDisposableStatusText(Ice.Lib.Framework.EpiString.GetString("SubmitProcess"), true);
-						this.trans.SaveProcessTask();
+						using (this.trans.PushDisposableStatusText(Ice.Lib.Framework.EpiString.GetString("SubmitProcess"), true))
+						{
+							this.trans.SaveProcessTask();
+						}
 					}
 					break;
 			}
